@@ -11,7 +11,7 @@ public class RateUsButton : MonoBehaviour {
 		
 	}
 
-	void OnButtonUpAsButton()
+	void OnMouseUpAsButton()
 	{
 		Application.OpenURL(RateUsLink);
 	}
