@@ -1,7 +1,7 @@
 // Plays Unity's part: starts the panel, moves it, clicks Rate Us.
 using UnityEngine;
 
-var panel = new Playerdddd();
+var panel = new PromotionPanel();
 panel.SendMessage("Start");
 foreach (var height in new[] { 1, 0, 0, 1, 0 })
 {

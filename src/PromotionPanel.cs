@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class Playerdddd : MonoBehaviour
+public class PromotionPanel : MonoBehaviour
     {
     public Vector3 ShowPosition;
     public Vector3 HidePosition;
